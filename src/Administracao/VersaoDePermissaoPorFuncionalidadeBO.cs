@@ -1,0 +1,8 @@
+using Infra;
+
+namespace Domain.Administracao
+{
+    public class VersaoDePermissaoPorFuncionalidadeBO : BasicBO
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using Infra;
+
+namespace Domain.Financeiro
+{
+    public class ValorDeMoedaBO : BasicBO
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using Infra;
+
+namespace Domain.PlanejamentoAgricola
+{
+    public class VersaoDeOrcamentoAgricolaBO : BasicBO
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using Infra;
+
+namespace Domain.Vendas
+{
+    public class VeiculoBO : BasicBO
+    {
+    }
+}

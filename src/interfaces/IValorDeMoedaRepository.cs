@@ -21,7 +21,7 @@ namespace Domain.interfaces
         ValorDeMoedaBO ConsultaValorUsandoPool(DateTime data, int diasDeTolerancia);
         ValorDeMoedaBO ConsultaValorMaisRecenteUsandoPool();
         List<ValorDeMoedaBO> ListaValores(int idMoeda, DateTime dataInicial, DateTime dataFinal);
-        void SalvaValor(Domain.Financeiro.ValorDeMoedaBO valorDeMoeda);
+        void SalvaValor(ValorDeMoedaBO valorDeMoeda);
         void ExcluiValor(int id);
     }
 }
